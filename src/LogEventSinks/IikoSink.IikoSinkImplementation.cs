@@ -18,14 +18,14 @@ namespace Plugin.Extension.LogEventSinks
         {
             // The message is rendered once, before choosing a level.
             var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error events pass the exception along, so exceptions on other levels are not
-            // forwarded.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Only Error and Fatal events pass the exception along, so exceptions on other levels
+            // are not forwarded.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -37,8 +37,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
 
-            // Every level other than Error and Information is written as a warning, including
-            // levels above Error.
+            // Every level below Error other than Information is written as a warning.
             PluginContext.Log.Warn(message);
         }
     }
